@@ -1,0 +1,7 @@
+namespace NorsaTix.API.Models
+{
+    public class JWTSettings
+    {
+        public string SecretKey { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace NorsaTix.API.Models.NorsaTix
+{
+    public class MOSendModel
+    {
+        public string message { get; set; }
+    }
+}

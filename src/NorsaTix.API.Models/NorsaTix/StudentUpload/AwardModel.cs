@@ -1,0 +1,8 @@
+namespace NorsaTix.API.Models.NorsaTix.StudentUpload
+{
+    public class AwardModel
+    {
+        public int AwardId { get; set; }
+        public string AwardName { get; set; }
+    }
+}

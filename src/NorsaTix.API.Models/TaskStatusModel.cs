@@ -1,0 +1,12 @@
+namespace NorsaTix.API.Models
+{
+    public class TaskStatusModel
+    {
+        public TaskStatusModel()
+        {                   
+            message = "";               
+        }  
+        public string? status { get; set; }
+        public string message { get; set; }
+    }
+}
