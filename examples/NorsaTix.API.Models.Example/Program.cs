@@ -5,7 +5,6 @@ using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Text.Json;
 using Microsoft.AspNetCore.Components;
-using NorsaTix.API.Models;
 using NorsaTix.API.Models.NorsaTix.StudentUpload;
 
 namespace NorsaTix.API.Models.Example

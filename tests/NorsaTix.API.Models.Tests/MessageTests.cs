@@ -1,7 +1,6 @@
 using System.IO;
 using System.Runtime.Serialization.Json;
 using System.Text;
-using NorsaTix.API.Models;
 using Xunit;
 
 namespace NorsaTix.API.Models.Tests

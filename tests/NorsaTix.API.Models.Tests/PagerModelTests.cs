@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.AspNetCore.Components;
-using NorsaTix.API.Models;
 using Xunit;
 
 namespace NorsaTix.API.Models.Tests

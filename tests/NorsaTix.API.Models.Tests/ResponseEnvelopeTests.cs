@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Text.Json;
-using NorsaTix.API.Models;
 using NorsaTix.API.Models.NorsaTix.StudentUpload;
 using Xunit;
 
